@@ -14,14 +14,12 @@ namespace SecondaryYAxis {
         private void My_button_Click(object sender, RoutedEventArgs e) {
             // Collapsed becomes Visible and Visible becomes Collapsed. A Hidden axis is left
             // unchanged.
-            bool flag = (xmYRightAxis.Visibility != Visibility.Collapsed);
-            if (!flag) {
+            if (xmYRightAxis.Visibility == Visibility.Collapsed) {
                 xmYRightAxis.Visibility = Visibility.Visible;
             }
             else {
 
-                flag = (xmYRightAxis.Visibility == Visibility.Visible);
-                if (flag) {
+                if (xmYRightAxis.Visibility == Visibility.Visible) {
                     xmYRightAxis.Visibility = Visibility.Collapsed;
                 }
             
